@@ -12,7 +12,6 @@ public class pointControl : MonoBehaviour
     void Update()
     {
         Vector3 donus = new Vector3(15, 30, 45);
-        // Per-frame step with no deltaTime, so spin speed follows frame rate.
-        transform.Rotate(donus * 0.02f);
+        transform.Rotate(donus * Time.deltaTime);
     }
 }

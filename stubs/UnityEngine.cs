@@ -49,6 +49,11 @@ public class Rigidbody : Component
     public void AddForce(Vector3 force) => velocity += force * 0.02f;
 }
 
+public static class Time
+{
+    public static float deltaTime = 0.02f;
+}
+
 public static class Input
 {
     public static float[] axes;
