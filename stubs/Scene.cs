@@ -30,7 +30,7 @@ while ((line = Console.ReadLine()) != null)
 {
     Input.axes = line.Split(' ').Select(float.Parse).ToArray();
     Send("FixedUpdate");
-    top.transform.position += ball.fizik.velocity * 0.02f;
+    top.transform.position += ball.fizik.velocity * Time.deltaTime;
     foreach (Collider point in points)
     {
         if (point.gameObject.activeSelf && Vector3.Distance(point.transform.position, top.transform.position) <= 0.5f)

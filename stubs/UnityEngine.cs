@@ -46,7 +46,7 @@ public class Rigidbody : Component
 {
     public Vector3 velocity;
 
-    public void AddForce(Vector3 force) => velocity += force * 0.02f;
+    public void AddForce(Vector3 force) => velocity += force * Time.deltaTime;
 }
 
 public static class Time
